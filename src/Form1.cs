@@ -502,6 +502,11 @@ namespace TheRightsGiver
         #endregion
 
         private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.MenuItem _MenuItem1, _MenuItem2, _MenuItem3, _MenuItem4, _MenuItem5, _MenuItem6, _MenuItem7, _MenuItem8, _MenuItem9, _MenuItem10, _MenuItem11, _MenuItem12, _MenuItem13, _MenuItem14, _MenuItem15, _MenuItem16, _MenuItem17, _MenuItem18, _MenuItem19, _MenuItem20, _MenuItem21, _MenuItem22;
+        private System.Windows.Forms.MainMenu _MainMenu1;
+        private System.Windows.Forms.Label _Label1;
+        private System.Windows.Forms.TrackBar _TrackBar1;
+        private System.Windows.Forms.Button _Button1;
 
 
         #region "Handled Events"
