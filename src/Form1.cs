@@ -8,7 +8,7 @@ namespace TheRightsGiver
 
     public partial class Form1 : System.Windows.Forms.Form
     {
-        #region Designer-generated code isolated
+        #region Designer-generated controls
         internal virtual System.Windows.Forms.MenuItem MenuItem18
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -509,7 +509,7 @@ namespace TheRightsGiver
         private System.Windows.Forms.Button _Button1;
 
 
-        #region "Handled Events"
+        #region Windows Form Designer generated code
         public Form1()
         {
             Load += new System.EventHandler(Form1_Load);
