@@ -522,7 +522,7 @@ namespace TheRightsGiver
         protected override void Dispose(bool disposing)
         {
             if (disposing)
-                if ((components != null))
+                if (components != null)
                     components.Dispose();
 
             base.Dispose(disposing);
@@ -557,7 +557,7 @@ namespace TheRightsGiver
             this.MenuItem7 = new System.Windows.Forms.MenuItem();
             this.MenuItem8 = new System.Windows.Forms.MenuItem();
             this.Button1 = new System.Windows.Forms.Button();
-            ((System.ComponentModel.ISupportInitialize)(this.TrackBar1)).BeginInit();
+            this.TrackBar1.BeginInit();
             this.SuspendLayout();
             //
             //TrackBar1
@@ -570,7 +570,7 @@ namespace TheRightsGiver
             //
             //Label1
             //
-            this.Label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label1.ForeColor = System.Drawing.Color.Red;
             this.Label1.Location = new System.Drawing.Point(32, 88);
             this.Label1.Name = "Label1";
@@ -721,7 +721,7 @@ namespace TheRightsGiver
             //
             //Button1
             //
-            this.Button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Button1.ForeColor = System.Drawing.SystemColors.ActiveCaption;
             this.Button1.Location = new System.Drawing.Point(16, 16);
             this.Button1.Name = "Button1";
@@ -741,7 +741,7 @@ namespace TheRightsGiver
             this.Menu = this.MainMenu1;
             this.Name = "Form1";
             this.Text = "The Rights Machine by Sample Author";
-            ((System.ComponentModel.ISupportInitialize)(this.TrackBar1)).EndInit();
+            this.TrackBar1.EndInit();
             this.ResumeLayout(false);
 
         }
